@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using XmlFiles;
 using DevExpress.XtraEditors;
-using K3Daten;
+using RalleVia;
 
 namespace Einstellungen
 {
@@ -258,15 +258,17 @@ namespace Einstellungen
         }
 
         /// <summary>
-        /// The item list is appended to, not cleared first. Its order sets the order shown in the
-        /// drop-down.
+        /// The item list is emptied first, as the dialog is reused. Its order sets the order shown
+        /// in the drop-down.
         /// </summary>
         protected void SetupCbServerType()
         {
+            cbServerType.Properties.Items.Clear();
             cbServerType.Properties.Items.Add(SERVER_MYSQL);
             cbServerType.Properties.Items.Add(SERVER_ACCESS);
             cbServerType.Properties.Items.Add(SERVER_MSSQL);
             cbServerType.Properties.Items.Add(SERVER_MSSQLI);
+            cbServerType.Properties.Items.Add(SERVER_POSTGRES);
             cbServerType.Properties.Items.Add(SERVER_SQLite);
             cbServerType.Properties.Items.Add(SERVER_WCF);
             cbServerType.SelectedItem = null;

@@ -178,7 +178,7 @@ namespace Einstellungen
                 UriBuilder uri = new UriBuilder(codeBase);
                 string path = Uri.UnescapeDataString(uri.Path);
 
-                string sttg = Path.Combine(path, "xml");
+                string sttg = Path.Combine(Path.GetDirectoryName(path), "xml");
 
                 if (Directory.Exists(sttg)) return Path.GetDirectoryName(path);
                 else return Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
@@ -188,7 +188,7 @@ namespace Einstellungen
 
         protected void ProfileChooser_Closing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (e.CloseReason == CloseReason.UserClosing && this == _instance)
             {
                 e.Cancel = true;
                 this.Hide();

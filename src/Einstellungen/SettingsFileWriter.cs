@@ -11,6 +11,9 @@ namespace Einstellungen
     {
         protected string filePath;
 
+        // The key of EncryptNodeSymmetrically, which SettingsFileReader decrypts with.
+        internal const string EncryptionKey = "<ENCRYPTION_KEY>";
+
         public SettingsFileWriter(string path)
         {
             this.filePath = path;
@@ -203,7 +206,7 @@ namespace Einstellungen
             ASCIIEncoding ByteConverter = new ASCIIEncoding();
            
             key.KeySize = 128;
-            string strKeyString = "<ENCRYPTION_KEY>";
+            string strKeyString = EncryptionKey;
            
             key.Key = ByteConverter.GetBytes(strKeyString);
 
