@@ -186,6 +186,10 @@ namespace Einstellungen
         }
 
 
+        /// <summary>
+        /// A user's close only hides the shared Instance(); the window Program.Main runs closes,
+        /// which ends the program.
+        /// </summary>
         protected void ProfileChooser_Closing(object sender, FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing && this == _instance)
