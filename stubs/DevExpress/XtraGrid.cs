@@ -86,7 +86,7 @@ namespace DevExpress.XtraGrid
                     List.Items.Add(new ListViewItem(text) { Tag = i });
             }
             int index = rows.IndexOf(focused);
-            FocusedIndex = index >= 0 ? index : List.Items.Count > 0 ? (int)List.Items[0].Tag : -1;
+            FocusedIndex = Find(index) != null ? index : List.Items.Count > 0 ? (int)List.Items[0].Tag : -1;
         }
 
         /// <summary>The focused row as an index into the data source; -1 when no row is focused.</summary>
