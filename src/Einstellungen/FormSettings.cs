@@ -402,7 +402,7 @@ namespace Einstellungen
                 return false;
             }
 
-            Regex regexWebAddress = new Regex(@"(([a-zA-Z][0-9a-zA-Z+\-\.]*:)?/{0,2}[0-9a-zA-Z;/?:@&=+$\.\-_!~*'()%]+)?(#[0-9a-zA-Z;/?:@&=+$\.\-_!~*'()%]+)?");
+            Regex regexWebAddress = new Regex(@"^(([a-zA-Z][0-9a-zA-Z+\-\.]*:)?/{0,2}[0-9a-zA-Z;/?:@&=+$\.\-_!~*'()%]+)?(#[0-9a-zA-Z;/?:@&=+$\.\-_!~*'()%]+)?$");
             // The alternate address is only checked when it is not empty.
             if (txtAlternateAdress.Text != string.Empty)
             { 
@@ -493,8 +493,9 @@ namespace Einstellungen
         }
 
         /// <summary>
-        /// The media database must come from exactly the directory string in the path field.
-        /// Otherwise the user is warned and the media name is cleared.
+        /// The media database must come from the directory in the path field, where an empty path
+        /// stands for the startup "data" folder, as btnGetPathDB stores it. Otherwise the user is
+        /// warned and the media name is cleared.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -508,8 +509,9 @@ namespace Einstellungen
                     string Filepath = Path.GetDirectoryName(@dlg.FileName);
                     string DbName = Path.GetFileNameWithoutExtension(@dlg.FileName);
 
-                    // This is a plain string comparison, so the path field must hold the same text
-                    // that GetDirectoryName returns.
+                    // A plain string comparison, so the folder is first stored as btnGetPathDB does.
+                    if (Filepath == Path.Combine(Application.StartupPath, "data"))
+                        Filepath = "";
                     if (txtDatabasePath.Text != Filepath)
                     {
                         MessageBox.Show(msgNotSamePath);

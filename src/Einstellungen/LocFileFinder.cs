@@ -16,9 +16,10 @@ namespace Einstellungen
 			this.directory = directoryPath;
 		}
 
-		public void GetLocalisationFiles()
+		public FileInfo[] GetLocalisationFiles()
 		{
 			if (locFiles == null) LoadLocalisationFiles();
+			return locFiles;
 		}
 
 		public ArrayList GetLocalisationFileExtensions()

@@ -126,6 +126,11 @@ namespace Einstellungen
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (this.gridViewSettingProfiles.GetFocusedRow() == null)
+            {
+                return;
+            }
+
             PersistentSettingFileWriter writer = new PersistentSettingFileWriter(Path.Combine(Application.StartupPath, "xml") + @"\sttg.xml");
             writer.writeSettingsToFile(this.gridViewSettingProfiles.GetFocusedRow().ToString());
             this.textEdit1.Text = this.gridViewSettingProfiles.GetFocusedRow().ToString();

@@ -67,7 +67,7 @@ namespace Einstellungen
             {
                 dbPort = "3306";
             }
-            if (sPort != null && sPort.Length >2) dbPort = sPort;
+            if (sPort != null && sPort.Length >0) dbPort = sPort;
 
             XmlNode xmlDbPort = xmlDoc.CreateElement("Port");
             xmlDbPort.InnerText = dbPort;

@@ -12,10 +12,10 @@ namespace Einstellungen.Tests
             SettingsFileWriter writer = new SettingsFileWriter(ProfilePath("p"));
             writer.writeSettingsToFile("DE", "host", "MySQL", "db", "media", "user", "pw", "", false, "", "");
             Assert.Equal("3306", Read("p", "/SETTINGS/DbServer/Port"));
-            writer.writeSettingsToFile("DE", "host", "MySQL", "db", "media", "user", "pw", "", true, "", "12");
+            writer.writeSettingsToFile("DE", "host", "MySQL", "db", "media", "user", "pw", "", true, "", "");
             Assert.Equal("80", Read("p", "/SETTINGS/DbServer/Port"));
-            writer.writeSettingsToFile("DE", "host", "MySQL", "db", "media", "user", "pw", "", true, "", "8081");
-            Assert.Equal("8081", Read("p", "/SETTINGS/DbServer/Port"));
+            writer.writeSettingsToFile("DE", "host", "MySQL", "db", "media", "user", "pw", "", true, "", "21");
+            Assert.Equal("21", Read("p", "/SETTINGS/DbServer/Port"));
             Assert.Equal("", Read("p", "/SETTINGS/Proxy/Password"));
         }
 

@@ -119,6 +119,19 @@ namespace Einstellungen.Tests
 
             Assert.Equal(new[] { Loc("msgNotSameDirectory") }, Messages);
             Assert.Equal("", Field<Control>(dialog, "txtMediaDatabaseName").Text);
+
+            // The startup data folder is kept as an empty path, and still is the same folder.
+            string data = Path.Combine(Application.StartupPath, "data");
+            Directory.CreateDirectory(data);
+            File.Copy(Path.Combine(folder, "kunden.mdb"), Path.Combine(data, "kunden.mdb"), true);
+            File.Copy(Path.Combine(folder, "medien.mdb"), Path.Combine(data, "medien.mdb"), true);
+            Answer(() => Click(dialog, "btnGetPathDB"), Choose(Path.Combine(data, "kunden.mdb")));
+            Answer(() => Click(dialog, "btnGetMediaDatabase"), Choose(Path.Combine(data, "medien.mdb")));
+
+            Assert.Equal(new[] { Loc("msgNotSameDirectory") }, Messages);
+            Assert.Equal("", Field<Control>(dialog, "txtDatabasePath").Text);
+            Assert.Equal("medien", Field<Control>(dialog, "txtMediaDatabaseName").Text);
+            Directory.Delete(data, true);
         }
 
         [Fact]

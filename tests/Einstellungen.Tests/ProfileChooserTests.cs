@@ -159,10 +159,14 @@ namespace Einstellungen.Tests
         [Fact]
         public void Use_RecordsTheFocusedProfileAndShowsIt()
         {
-            WriteProfile("alpha");
-            WriteProfile("beta");
             using (ProfileChooser chooser = OpenChooser())
             {
+                Click(chooser, "btnSave");
+                Assert.False(File.Exists(Path.Combine(XmlDir, "sttg.xml")));
+
+                WriteProfile("alpha");
+                WriteProfile("beta");
+                chooser.Setup();
                 View(chooser).FocusedRowHandle = 1;
                 Click(chooser, "btnSave");
 

@@ -134,11 +134,13 @@ namespace Einstellungen.Tests
                 timer.Tick += delegate
                 {
                     Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
-                    if (modal == null || pending.Count == 0) return;
+                    if (modal == null) return;
                     answered.Add(modal);
                     FieldInfo text = modal.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if (text != null) Messages.Add((string)text.GetValue(modal));
-                    pending.Dequeue()(modal);
+                    // A window no answer expects is closed, so that the test fails on what it shows.
+                    if (pending.Count == 0) modal.DialogResult = DialogResult.Cancel;
+                    else pending.Dequeue()(modal);
                 };
                 timer.Start();
                 open();
