@@ -85,8 +85,8 @@ namespace Einstellungen
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            string ss = this.gridViewSettingProfiles.GetFocusedRow()?.ToString();
-            if (ss == null)
+            string focusedProfile = this.gridViewSettingProfiles.GetFocusedRow()?.ToString();
+            if (focusedProfile == null)
             {
                 return;
             }
@@ -101,8 +101,8 @@ namespace Einstellungen
 
         private void btnRemove_Click(object sender, EventArgs e)
         {
-            string ss = this.gridViewSettingProfiles.GetFocusedRow()?.ToString();
-            if (ss == null)
+            string focusedProfile = this.gridViewSettingProfiles.GetFocusedRow()?.ToString();
+            if (focusedProfile == null)
             {
                 return;
             }
@@ -114,8 +114,6 @@ namespace Einstellungen
             if (diares == System.Windows.Forms.DialogResult.Yes)
             {
                 
-
-                string path = fileReader.GetSettingFileInfo(filename).FullName;
 
                 File.Delete(fileReader.GetSettingFileInfo(filename).FullName);
 
