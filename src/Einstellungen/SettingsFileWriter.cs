@@ -19,12 +19,12 @@ namespace Einstellungen
             this.filePath = path;
         }
 
-        public void writeSettingsToFile(string language, string serverAddress, string serverType, string database, string mediaDatabase, string dbUser, string dbPassword, string dbPath, bool Port, string alternateAdress, string sPort)
+        public void writeSettingsToFile(string language, string serverAddress, string serverType, string database, string mediaDatabase, string dbUser, string dbPassword, string dbPath, bool firewall, string alternateAdress, string sPort)
         {
-            this.writeSettingsToFile(language, serverAddress, serverType, database, mediaDatabase, dbUser, dbPassword, "", "", "", "", dbPath, Port, alternateAdress, sPort);
+            this.writeSettingsToFile(language, serverAddress, serverType, database, mediaDatabase, dbUser, dbPassword, "", "", "", "", dbPath, firewall, alternateAdress, sPort);
         }
 
-        public void writeSettingsToFile(string language, string serverAddress, string serverType, string database, string mediaDatabase, string dbUser, string dbPassword, string proxyHost, string proxyPort, string proxyUser, string proxyPassword, string dbPath, bool Port, string alternateAdress, string sPort)
+        public void writeSettingsToFile(string language, string serverAddress, string serverType, string database, string mediaDatabase, string dbUser, string dbPassword, string proxyHost, string proxyPort, string proxyUser, string proxyPassword, string dbPath, bool firewall, string alternateAdress, string sPort)
         {
             string dbPort;
             XmlDocument xmlDoc = new XmlDocument();
@@ -59,7 +59,7 @@ namespace Einstellungen
             xmlDbPath.InnerText = dbPath;
             xmlDbServer.AppendChild(xmlDbPath);
 
-            if (Port == true)
+            if (firewall)
             {
                 dbPort = "80";
             }
@@ -206,9 +206,7 @@ namespace Einstellungen
             ASCIIEncoding ByteConverter = new ASCIIEncoding();
            
             key.KeySize = 128;
-            string strKeyString = EncryptionKey;
-           
-            key.Key = ByteConverter.GetBytes(strKeyString);
+            key.Key = ByteConverter.GetBytes(EncryptionKey);
 
             EncryptedXml eXml = new EncryptedXml();
 
@@ -220,9 +218,7 @@ namespace Einstellungen
             edElement.Type = EncryptedXml.XmlEncElementUrl;
            
 
-            string encryptionMethod = EncryptedXml.XmlEncTripleDESUrl;
-
-            edElement.EncryptionMethod = new EncryptionMethod(encryptionMethod);
+            edElement.EncryptionMethod = new EncryptionMethod(EncryptedXml.XmlEncTripleDESUrl);
                        
             // Add the encrypted element data to the 
             // EncryptedData object.
@@ -231,8 +227,6 @@ namespace Einstellungen
             // Replace the element from the original document
             // with the EncryptedData element.
             EncryptedXml.ReplaceElement(element, edElement, false);
-
-            return; 
         }
 
         
