@@ -218,7 +218,7 @@ namespace Einstellungen
             txtDatabasePath.Text = xmlDocServerTags.GetElementsByTagName("DBPath")[0].InnerText;
             // The checkbox is ticked only when the stored database port equals FirewallProb. Any
             // other port leaves it unticked.
-            if (xmlDocServerTags.GetElementsByTagName("Port")[0].InnerText.ToString() == FirewallProb)
+            if (xmlDocServerTags.GetElementsByTagName("Port")[0].InnerText == FirewallProb)
             {
                 chkFirewall.Checked = true;
             }
@@ -320,7 +320,7 @@ namespace Einstellungen
         /// userProfileName. Any profile being edited has its file under the xml folder deleted.
         /// </summary>
         public void writeSettings(string dbname, string dbip, string dbuser, string dbpass,string dbPort, string userProfileName,
-            string pathToSinstallion, string DBType = "MySQL")
+            string pathToSinstallion, string DBType = SERVER_MYSQL)
         {
             SettingsFileWriter file = null;
             if (string.IsNullOrEmpty(pathToSinstallion))
@@ -480,8 +480,8 @@ namespace Einstellungen
 
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
-                    string Filepath = Path.GetDirectoryName(@dlg.FileName);
-                    string DbName = Path.GetFileNameWithoutExtension(@dlg.FileName);
+                    string Filepath = Path.GetDirectoryName(dlg.FileName);
+                    string DbName = Path.GetFileNameWithoutExtension(dlg.FileName);
 
                     if (Filepath == Path.Combine(Application.StartupPath, "data"))
                         txtDatabasePath.Text = "";
@@ -506,8 +506,8 @@ namespace Einstellungen
 
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
-                    string Filepath = Path.GetDirectoryName(@dlg.FileName);
-                    string DbName = Path.GetFileNameWithoutExtension(@dlg.FileName);
+                    string Filepath = Path.GetDirectoryName(dlg.FileName);
+                    string DbName = Path.GetFileNameWithoutExtension(dlg.FileName);
 
                     // A plain string comparison, so the folder is first stored as btnGetPathDB does.
                     if (Filepath == Path.Combine(Application.StartupPath, "data"))
